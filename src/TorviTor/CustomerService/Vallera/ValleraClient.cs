@@ -9,7 +9,7 @@ using TorviTor.CustomerService.Contracts.Dto.Response.Combo;
 using TorviTor.CustomerService.Contracts.Dto.Response.Vallera;
 using TorviTor.CustomerService.Contracts.Interface;
 using TorviTor.CustomerService.Contracts.Settings;
-using TorviTor.CustomerService.Vallera.ServiceReference;
+using ServiceReference;
 
 namespace TorviTor.CustomerService.Vallera
 {
