@@ -12,6 +12,7 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using System.Text;
 using System.Threading.Tasks;
+using System.Xml;
 using System.Xml.Linq;
 using Microsoft.AspNetCore.Http;
 
@@ -90,17 +91,19 @@ namespace ServiceCatalogue
 
             // An operation with plain parameters: a wrapper element named after the operation holds
             // one element a parameter, and the reply wraps its result the same way.
-            var wrapper = XElement.Load(request.GetReaderAtBodyContents());
+            var wrapper = (XElement)XNode.ReadFrom(request.GetReaderAtBodyContents());
             var arguments = parameters.Select(p => new DataContractSerializer(p.ParameterType, p.Name, ServiceNamespace)
                 .ReadObject(wrapper.Element(XName.Get(p.Name, ServiceNamespace)).CreateReader())).ToArray();
             var value = method.Invoke(_service, arguments);
-            var response = new XElement(XName.Get(method.Name + "Response", ServiceNamespace));
-            using (var writer = response.CreateWriter())
+            var response = new StringBuilder();
+            using (var writer = XmlWriter.Create(response))
             {
+                writer.WriteStartElement(method.Name + "Response", ServiceNamespace);
                 new DataContractSerializer(method.ReturnType, method.Name + "Result", ServiceNamespace).WriteObject(writer, value);
+                writer.WriteEndElement();
             }
 
-            return Message.CreateMessage(Version, replyAction, response.CreateReader());
+            return Message.CreateMessage(Version, replyAction, XmlReader.Create(new StringReader(response.ToString())));
         }
     }
 }

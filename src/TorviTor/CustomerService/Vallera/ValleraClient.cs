@@ -424,10 +424,9 @@ namespace TorviTor.CustomerService.Vallera
                 Code = contactCode
             });
 
-            // Only a null result triggers creation here, whereas the other applicant lookups also
-            // recreate when Success is false; a failed lookup here continues with whatever
-            // Applicant the failed result holds.
-            if (current == null)
+            // A missing or unsuccessful lookup is treated as "no applicant data yet", as in the
+            // other applicant lookups.
+            if (current == null || !current.Success)
             {
                 // Creating default applicant data and reading it back ensures the update below
                 // starts from what the service now stores.
