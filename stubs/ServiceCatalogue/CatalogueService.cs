@@ -165,8 +165,7 @@ namespace ServiceCatalogue
         public RentContractListFullResult GetRentContractListFull(RentContractListRequest request) => new RentContractListFullResult
         {
             Success = true,
-            RentContractsFull = _data.RentContracts
-                .Where(r => r.LinkContractTenants?.Any(t => t.LinkedContactCode == request.ContactCode) == true)
+            RentContractsFull = ContractsOf(request.ContactCode)
                 .Select(r => new RentContractDataContractFull
                 {
                     RentContract = r,
@@ -205,8 +204,7 @@ namespace ServiceCatalogue
         public GetRoomListResult GetRoomListByTenant(GetRoomListByTenantRequest request) => new GetRoomListResult
         {
             Success = true,
-            RoomList = _data.RentContracts
-                .Where(r => r.LinkContractTenants?.Any(t => t.LinkedContactCode == request.TenantCode) == true)
+            RoomList = ContractsOf(request.TenantCode)
                 .SelectMany(r => _data.Rooms.GetValueOrDefault(r.RentalObjectOneCode) ?? Array.Empty<RoomDataContract>())
                 .ToArray()
         };
@@ -384,6 +382,9 @@ namespace ServiceCatalogue
 
         private IEnumerable<ApplicationDataContract> ApplicationsOf(string contactCode) =>
             _data.Applications.Where(a => a.ApplicantOneCode == contactCode || a.ApplicantTwoCode == contactCode);
+
+        private IEnumerable<RentContract> ContractsOf(string tenantCode) =>
+            _data.RentContracts.Where(r => r.LinkContractTenants?.Any(t => t.LinkedContactCode == tenantCode) == true);
 
         private PublishedRentalObjectResult02039 Published(ObjectType kind) => new PublishedRentalObjectResult02039
         {

@@ -43,7 +43,8 @@ namespace ServiceCatalogue
         {
             using var body = new MemoryStream();
             await context.Request.Body.CopyToAsync(body);
-            var request = _encoder.ReadMessage(new MemoryStream(body.ToArray()), int.MaxValue, context.Request.ContentType);
+            body.Position = 0;
+            var request = _encoder.ReadMessage(body, int.MaxValue, context.Request.ContentType);
 
             var output = new MemoryStream();
             try
