@@ -199,6 +199,10 @@ namespace TorviTor.CustomerService.Vallera.Tests
                 (details.DetailsFormOfHousingCaption, details.DetailsMovedIn, details.DetailsLandlord, details.DetailsNumberOfAdults,
                  details.DetailsNumberOfChildren, details.DetailsEmployment, details.DetailsIncomeAnnually));
             Assert.Equal("bo.lind@example.com", details.MainEmailAddress);
+
+            // With no applicant record the service's refusal is reported, not a null reference.
+            var error = await Assert.ThrowsAsync<Exception>(() => _client.UpdateApplicantDetails("K9999", new ValleraUpdateApplicantInformationDto()));
+            Assert.Equal("No applicant K9999", error.Message);
         }
 
         [Theory]
@@ -241,6 +245,9 @@ namespace TorviTor.CustomerService.Vallera.Tests
             await _client.ResetPassword("K1003", "cecilia", "Changed2027");
             Assert.Equal("K1003", await _client.AuthenticateUser("cecilia", "Changed2027"));
             Assert.Null(await _client.AuthenticateUser("cecilia", "Winter2026"));
+
+            var error = await Assert.ThrowsAsync<Exception>(() => _client.ResetPassword("K9999", "nobody", "Fresh2027"));
+            Assert.Equal("No contact K9999", error.Message);
         }
 
         [Fact]

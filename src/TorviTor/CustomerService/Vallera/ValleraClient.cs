@@ -583,18 +583,22 @@ namespace TorviTor.CustomerService.Vallera
                 Code = contactCode
             });
 
-            // A null result is replaced by an empty one, whose Applicant is null.
+            // A null result is replaced by an empty one, and a missing Applicant by a new one.
             if (current == null)
             {
                 current = new GetApplicantInformationResult();
+            }
+
+            if (current.Applicant == null)
+            {
+                current.Applicant = new ApplicantDataContract();
             }
 
             var item = current.Applicant?.Details;
             if (item == null)
             {
                 item = new ApplicantDetailsDataContract();
-                // This assignment needs current.Applicant to exist; when the service returned no
-                // applicant it cannot attach the new details.
+                // The new details are attached to the applicant record, which exists by now.
                 current.Applicant.Details = item;
             }
 
@@ -700,12 +704,14 @@ namespace TorviTor.CustomerService.Vallera
 
         public async Task ResetPassword(string contactCode, string webUserName, string password)
         {
-            // The contact result is used without checking Success, so a failed lookup surfaces
-            // later as a null reference.
+            // A failed contact lookup throws with the service message.
             var contact = await _serviceProxy.GetContactAsync(new GetDataByCodeRequest
             {
                 Code = contactCode
             });
+
+            if (!contact.Success)
+                throw new Exception(contact.Message);
 
             var current = await _serviceProxy.GetApplicantInformationAsync(new GetDataByContactRequest
             {
@@ -727,8 +733,8 @@ namespace TorviTor.CustomerService.Vallera
             {
                 current.Applicant.Credentials = new SystemUserCredentials
                 {
-                    Email = contact.Contact.Emails.FirstOrDefault(x => x.IsStandard)?.Address ??
-                                contact.Contact.Emails.FirstOrDefault()?.Address,
+                    Email = contact.Contact.Emails?.FirstOrDefault(x => x.IsStandard)?.Address ??
+                                contact.Contact.Emails?.FirstOrDefault()?.Address,
                     Name = webUserName,
                     Password = password
                 };
