@@ -265,9 +265,7 @@ namespace TorviTor.CustomerService.Vallera
             // The 02039 result is mapped first and the standard result is then mapped over it, so
             // where both carry a field the standard rental object's value wins; swapping the order
             // flips that precedence.
-            resultItem = _mapper.Map(resultItem, _mapper.Map<ValleraRentalObjectDto>(result.RentalObject));
-            
-            return resultItem;
+            return _mapper.Map(resultItem, _mapper.Map<ValleraRentalObjectDto>(result.RentalObject));
         }
 
         public async Task<ValleraApartmentDto> GetApartmentByCode(string code)
@@ -781,9 +779,7 @@ namespace TorviTor.CustomerService.Vallera
             if (!result.Success)
                 throw new Exception(result.Message);
 
-            var res = _mapper.Map<ValleraDocumentDto[]>(result.ContractDocuments);
-
-            return res;
+            return _mapper.Map<ValleraDocumentDto[]>(result.ContractDocuments);
         }
 
         public async Task<ValleraDocumentDto[]> GetRentalObjectDocuments(string code)
@@ -796,9 +792,7 @@ namespace TorviTor.CustomerService.Vallera
             if (!result.Success)
                 throw new Exception(result.Message);
 
-            var res = _mapper.Map<ValleraDocumentDto[]>(result.Documents02039);
-
-            return res;
+            return _mapper.Map<ValleraDocumentDto[]>(result.Documents02039);
         }
 
 
