@@ -592,7 +592,7 @@ namespace TorviTor.CustomerService.Vallera
                 current.Applicant = new ApplicantDataContract();
             }
 
-            var item = current.Applicant?.Details;
+            var item = current.Applicant.Details;
             if (item == null)
             {
                 item = new ApplicantDetailsDataContract();
